@@ -23,7 +23,7 @@ public static class Program
 
         Console.WriteLine(string.Format(ConstString.FORMAT_TIME, 5, 3, 9));
         Console.WriteLine(string.Format(ConstString.FORMAT_SERVER_TYPE, 2, 5));
-        Console.WriteLine(string.Format(ConstString.MARQUEE_01, "小明", "紫", "趙雲"));
+        Console.WriteLine(string.Format(ConstString.MARQUEE_03, "小明", "紫", "青龍刀"));
     }
 
     /// <summary>

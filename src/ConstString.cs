@@ -725,10 +725,9 @@ public static class ConstString {
     public const string MARQUEE_01 = "恭喜玩家{0},獲得{1}色武將{2}一個。";
     public const string MARQUEE_02 = "恭喜玩家{0},將{1}色武將{2}升到{3}星";
     /// <summary>
-    /// The template reads {0} twice and then {1}, so only two arguments are consumed. A third
-    /// argument passed here is ignored.
+    /// Three arguments, as in MARQUEE_01: player name, colour word, equipment name.
     /// </summary>
-    public const string MARQUEE_03 = "恭喜玩家{0},獲得{0}色裝備{1}一個。";
+    public const string MARQUEE_03 = "恭喜玩家{0},獲得{1}色裝備{2}一個。";
     public const string MARQUEE_04 = "恭喜玩家{0},將{1}色裝備{2}升到{3}星";
     /// <summary>
     /// {0} is a system name and {1} a number of minutes.
@@ -1068,10 +1067,9 @@ public static class ConstString {
 	#region Equip and Soldier UpSar
 	public const string PLEASE_CHOOSE_MATERIAL = "材料不足";
 	/// <summary>
-	/// This template reads {0} and {2}, so string.Format needs at least three arguments. The middle
-	/// argument is not rendered.
+	/// Two arguments: the star count and the material.
 	/// </summary>
-	public const string PLEASE_CHOOSE_STARMATERIAL = "請選擇{0}星的{2}作為材料";
+	public const string PLEASE_CHOOSE_STARMATERIAL = "請選擇{0}星的{1}作為材料";
 	public const string NO_HAD_DERIS = "沒有武魂";
 	public const string EQUIP_UPSTAR_SHOULD_ONESTEP = "材料不足，升星需要一次性完成";
 	public const string COMPOUND_SUCCESS = "召喚成功";
