@@ -255,7 +255,7 @@ public static class ConstString {
 	public const string GATE_GETAWARDSUCCESS = "領取獎勵成功";
 	public const string GATE_BUYDUNGEONCOUNTSUCCESS = "購買次數成功";
     public const string ERR_GATE_LITTLEGATEPASS = "小關卡已通關";
-    public const string ERR_GATE_PREGATESTARNOTENOUGH = "小關卡已通關";
+    public const string ERR_GATE_PREGATESTARNOTENOUGH = "前置關卡星數不足";
     public const string ERR_GATE_HEROLEVELNOTENGOUGH = "英雄等級未達到解鎖該關卡條件";
     public const string GATE_SWEEP_NOSWEEPCARD = "暫無掃蕩卡";
     public const string GATE_SWEEP_SWEEPCARDNOTENOUGH = "掃蕩卡不足";
@@ -275,7 +275,7 @@ public static class ConstString {
     public const string GATE_CHALLENGETIMESNOTENOUGH = "挑戰次數不足";
     public const string GATE_WEAPONOVERFLOW = "武器位置已滿，無法再裝備武器";
     public const string GATE_NECKLACEOVERFLOW = "項鍊位置已滿，無法再裝備項鍊";
-    public const string GATE_RINGOVERLOW = "戒指位置已滿，戒指再裝備項鍊";
+    public const string GATE_RINGOVERLOW = "戒指位置已滿，無法再裝備戒指";
     public const string GATE_EQUIPHADFREE = "仍有空閒位置可以裝備神器，是否繼續？";
     public const string GATE_SAMETYPESOLDIER = "存在同名武將";
     public const string GATE_NONEXTGATE = "本關卡已是最後一關";
