@@ -298,7 +298,7 @@ public class SacrificialSystemEffectView
         // the root, so the order here does not matter.
         GO_CSM_OneRolePos = _uiRoot.transform.FindChild("ChuanSongMeng/item/ones/Sprite/RolePos").gameObject;
         // GetComponent on the root itself. This gives null if the root has no UIPanel.
-        rootPanel = this._uiRoot.gameObject.GetComponent<UIPanel>();
+        rootPanel = _uiRoot.GetComponent<UIPanel>();
         // Only the UIGrid is taken here. The same node is read again below for its UIButton.
         ItemGrid = _uiRoot.transform.FindChild("item").gameObject.GetComponent<UIGrid>();
         EffectBG = _uiRoot.transform.FindChild("bg").gameObject.GetComponent<UISprite>();

@@ -111,11 +111,6 @@ namespace UnityEngine
             get { return _transform; }
         }
 
-        public GameObject gameObject
-        {
-            get { return this; }
-        }
-
         public T AddComponent<T>() where T : Component, new()
         {
             T component = new T { gameObject = this };
